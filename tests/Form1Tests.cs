@@ -49,13 +49,12 @@ namespace MeinOrdner.Tests
             return profile;
         }
 
-        Form1 Open(string profile)
+        void Open(string profile)
         {
             form = new Form1();
             if (profile != null)
                 form.benutzerOrdner = profile;
             form.Show();
-            return form;
         }
 
         bool Shown(string name)
