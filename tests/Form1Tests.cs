@@ -91,9 +91,9 @@ namespace MeinOrdner.Tests
             return lines.Length == count ? lines[count - 1] : null;
         }
 
-        string[] Opened(int count)
+        string[] Opened(int atLeast)
         {
-            for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < count); i++)
+            for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < atLeast); i++)
                 Thread.Sleep(100);
             return File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
         }
@@ -207,6 +207,7 @@ namespace MeinOrdner.Tests
             Assert.Equal("Desktop", root);
             Assert.Equal(Home, chosen);
             Assert.Equal(Home, later);
+            Assert.Equal(new[] { Home, Home }, File.ReadAllLines(opened));
             Assert.Equal(new[] { Home }, File.ReadAllLines(PrivatTxt));
         }
 
