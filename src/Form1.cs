@@ -19,7 +19,7 @@ namespace MeinOrdner
 
         public string benutzerOrdner, MBilder, MDokumente, MMusik, MVideos, MDesktop, MDownloads, MWord, MExcel, MPrivat;
 
-        void Form1_Load(System.Object sender, EventArgs e)
+        void Form1_Load(object sender, EventArgs e)
         {
             CenterToScreen();
             // The scan runs before privat.txt is read, so non-empty lines in the file override
@@ -71,7 +71,7 @@ namespace MeinOrdner
                     Label6.Visible = true;
                     Label7.Visible = true;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -115,15 +115,13 @@ namespace MeinOrdner
             Label10.Visible = false;
             Label11.Visible = false;
 
-            string myPath = benutzerOrdner;
             ListBox1.Items.Clear();
             int I = 0;
             // If the profile folder is missing, every optional icon stays hidden and only the
             // title is updated.
-            if (Directory.Exists(myPath))
+            if (Directory.Exists(benutzerOrdner))
             {
-                string[] subdirectoryEntries = Directory.GetDirectories(myPath);
-                foreach (string subdirectory in subdirectoryEntries)
+                foreach (string subdirectory in Directory.GetDirectories(benutzerOrdner))
                 {
                     ListBox1.Items.Add(subdirectory);
                     // The match is an ordinal, case-sensitive suffix test on the full path.
@@ -199,10 +197,9 @@ namespace MeinOrdner
                     }
                 }
             }
-            int L = Strings.Len(benutzerOrdner);
-            for (int i = L; i >= 1; i -= 1)
+            for (int i = Strings.Len(benutzerOrdner); i >= 1; i -= 1)
             {
-                if ((Strings.Mid(benutzerOrdner, i, 1) == @"\"))
+                if (Strings.Mid(benutzerOrdner, i, 1) == @"\")
                 {
                     I = i + 1;
                     break;
