@@ -36,33 +36,33 @@ namespace MeinOrdner
                     // keeps the scanned value. A missing line reads as null and is skipped the
                     // same way, so shorter files work.
                     MPrivat = myFile.ReadLine();
-                    string linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        benutzerOrdner = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MBilder = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MDokumente = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MWord = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MExcel = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MMusik = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MVideos = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MDesktop = linepart;
-                    linepart = myFile.ReadLine();
-                    if (!string.IsNullOrEmpty(linepart))
-                        MDownloads = linepart;
+                    string line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        benutzerOrdner = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MBilder = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MDokumente = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MWord = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MExcel = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MMusik = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MVideos = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MDesktop = line;
+                    line = myFile.ReadLine();
+                    if (!string.IsNullOrEmpty(line))
+                        MDownloads = line;
                     myFile.Close();
                     // Word and Excel icons are shown whenever the file was read without an
                     // exception, even if the scan found no such folder.
@@ -116,7 +116,7 @@ namespace MeinOrdner
             Label11.Visible = false;
 
             ListBox1.Items.Clear();
-            int I = 0;
+            int nameStart = 0;
             // If the profile folder is missing, every optional icon stays hidden and only the
             // title is updated.
             if (Directory.Exists(benutzerOrdner))
@@ -201,12 +201,12 @@ namespace MeinOrdner
             {
                 if (Strings.Mid(benutzerOrdner, i, 1) == @"\")
                 {
-                    I = i + 1;
+                    nameStart = i + 1;
                     break;
                 }
             }
-            if (I != 0)
-                Label1.Text = Strings.Mid(benutzerOrdner, I);
+            if (nameStart != 0)
+                Label1.Text = Strings.Mid(benutzerOrdner, nameStart);
             else
             {
                 Label1.Text = "Mein Ordner";
